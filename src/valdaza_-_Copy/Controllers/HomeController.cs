@@ -12,7 +12,8 @@ namespace valdaza.Controllers
             return View(de.Admins.AsEnumerable()
                 .Select(a => new Admin { Id = a.Id, Admin_Name = a.Admin_Name })
                 .ToList());
-        } public ActionResult contact()
+        }
+        public ActionResult contact()
         {
             ViewBag.Message = "No Speaking Guy";
             return View(de.Contacts.ToList());
