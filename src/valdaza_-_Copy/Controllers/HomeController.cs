@@ -43,13 +43,10 @@ namespace valdaza.Controllers
         [HttpPost]//This action result will take the values entered into name, e_mail and message Textbox and will save it in the database
         public ActionResult comment()
         {
-            string name = Request["name"];
-            string email = Request["e_mail"];
-            string msg = Request["message"];
             Contact c = new Contact();
-            c.Name = name;
-            c.e_mail = email;
-            c.Comments = msg;
+            c.Name = Request["name"];
+            c.e_mail = Request["e_mail"];
+            c.Comments = Request["message"];
             de.Contacts.Add(c);
             de.SaveChanges();
             ViewBag.Message = "No Speaking Guy";
